@@ -10,7 +10,9 @@ namespace CalcExcept.E.Obberio
             Application.EnableVisualStyles();
             // This must run before any control is created, or it throws InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
+#if NET
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
         }
     }
 }
