@@ -23,6 +23,13 @@ namespace CalcExcept.E.Obberio.Tests
             ((Button)calc.Controls[button]).PerformClick();
         }
 
+        private static void AssertError(Calculator calc, string message)
+        {
+            Assert.True(calc.Controls["errorLabel"].Visible);
+            Assert.Equal(message, calc.Controls["errorLabel"].Text);
+            Assert.Equal("", calc.Controls["calcLabel"].Text);
+        }
+
         [Theory]
         [InlineData("addButton", "-5")]
         [InlineData("subtractButton", "-9")]
@@ -50,9 +57,7 @@ namespace CalcExcept.E.Obberio.Tests
 
             Enter(calc, first, second);
             Click(calc, button);
-            Assert.True(calc.Controls["errorLabel"].Visible);
-            Assert.Equal("Exception: Not a valid numeric entry.", calc.Controls["errorLabel"].Text);
-            Assert.Equal("", calc.Controls["calcLabel"].Text);
+            AssertError(calc, "Exception: Not a valid numeric entry.");
 
             Enter(calc, "12", "3");
             Click(calc, "addButton");
@@ -67,9 +72,7 @@ namespace CalcExcept.E.Obberio.Tests
             Click(calc, "divideButton");
             Enter(calc, "8", "0");
             Click(calc, "divideButton");
-            Assert.True(calc.Controls["errorLabel"].Visible);
-            Assert.Equal("Exception: Can not divide by zero.", calc.Controls["errorLabel"].Text);
-            Assert.Equal("", calc.Controls["calcLabel"].Text);
+            AssertError(calc, "Exception: Can not divide by zero.");
         }
 
         [Fact]
