@@ -82,7 +82,6 @@ namespace CalcExcept.E.Obberio.Tests
             Click(calc, "multiplyButton");
             Enter(calc, "6", "0");
             Click(calc, "divideButton");
-            Enter(calc, "6", "3");
             Click(calc, "clearButton");
             Assert.Equal("", calc.Controls["firstNumTextBox"].Text);
             Assert.Equal("", calc.Controls["secNumTextBox"].Text);
