@@ -20,7 +20,7 @@ namespace CalcExcept.E.Obberio
                 // is handled by the catch below.
                 int firstNum = Int32.Parse(firstNumTextBox.Text);
                 int secondNum = Int32.Parse(secNumTextBox.Text);
-                int result = firstNum + secondNum;
+                int result = checked(firstNum + secondNum);
                 // The result label and the clear button start hidden, and the first valid result
                 // reveals them.
                 calcLabel.Visible = true;
@@ -38,6 +38,14 @@ namespace CalcExcept.E.Obberio
                 // Blank the result so an earlier answer is not shown beside the error.
                 calcLabel.Text = "";
             }
+            catch (OverflowException)
+            {
+                Trace.
+                    WriteLine("Operand or result out of range. Can not compute.");
+                errorLabel.Visible = true;
+                errorLabel.Text = "Exception: Number out of range.";
+                calcLabel.Text = "";
+            }
         }
         private void subtractButton_Click(object sender, EventArgs e)
         {
@@ -45,7 +53,7 @@ namespace CalcExcept.E.Obberio
             {
                 int f_num = Int32.Parse(firstNumTextBox.Text);
                 int s_num = Int32.Parse(secNumTextBox.Text);
-                int result = f_num - s_num;
+                int result = checked(f_num - s_num);
                 calcLabel.Visible = true;
                 errorLabel.Visible = false;
                 calcLabel.Text = result.ToString();
@@ -59,6 +67,14 @@ namespace CalcExcept.E.Obberio
                 errorLabel.Text = "Exception: Not a valid numeric entry.";
                 calcLabel.Text = "";
             }
+            catch (OverflowException)
+            {
+                Trace.
+                    WriteLine("Operand or result out of range. Can not compute.");
+                errorLabel.Visible = true;
+                errorLabel.Text = "Exception: Number out of range.";
+                calcLabel.Text = "";
+            }
         }
 
         private void multiplyButton_Click(object sender, EventArgs e)
@@ -67,7 +83,7 @@ namespace CalcExcept.E.Obberio
             {
                 int f_num = Int32.Parse(firstNumTextBox.Text);
                 int s_num = Int32.Parse(secNumTextBox.Text);
-                int result = f_num * s_num;
+                int result = checked(f_num * s_num);
                 calcLabel.Visible = true;
                 errorLabel.Visible = false;
                 calcLabel.Text = result.ToString();
@@ -79,6 +95,14 @@ namespace CalcExcept.E.Obberio
                     WriteLine("Problem with one of the operands. Can not compute. Try again.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Not a valid numeric entry.";
+                calcLabel.Text = "";
+            }
+            catch (OverflowException)
+            {
+                Trace.
+                    WriteLine("Operand or result out of range. Can not compute.");
+                errorLabel.Visible = true;
+                errorLabel.Text = "Exception: Number out of range.";
                 calcLabel.Text = "";
             }
         }
@@ -111,6 +135,14 @@ namespace CalcExcept.E.Obberio
                     WriteLine("Divided by zero attempt.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Can not divide by zero.";
+                calcLabel.Text = "";
+            }
+            catch (OverflowException)
+            {
+                Trace.
+                    WriteLine("Operand or result out of range. Can not compute.");
+                errorLabel.Visible = true;
+                errorLabel.Text = "Exception: Number out of range.";
                 calcLabel.Text = "";
             }
         }

@@ -65,6 +65,18 @@ namespace CalcExcept.E.Obberio.Tests
             Assert.False(calc.Controls["errorLabel"].Visible);
         }
 
+        [Theory]
+        [InlineData("addButton", "2147483648", "1")]
+        [InlineData("subtractButton", "1", "-2147483649")]
+        [InlineData("multiplyButton", "100000", "100000")]
+        [InlineData("divideButton", "-2147483649", "1")]
+        public void OutOfRangeEntryOrResultShowsError(string button, string first, string second)
+        {
+            using var calc = Open(first, second);
+            Click(calc, button);
+            AssertError(calc, "Exception: Number out of range.");
+        }
+
         [Fact]
         public void DivideByZeroShowsErrorAndBlanksResult()
         {
