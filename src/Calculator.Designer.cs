@@ -26,7 +26,7 @@ namespace CalcExcept.E.Obberio
         private void InitializeComponent()
         {
             this.firstNumLabel = new Label();
-            this.label1 = new Label();
+            this.secNumLabel = new Label();
             this.firstNumTextBox = new TextBox();
             this.secNumTextBox = new TextBox();
             this.addButton = new Button();
@@ -48,15 +48,15 @@ namespace CalcExcept.E.Obberio
             this.firstNumLabel.TabIndex = 0;
             this.firstNumLabel.Text = "First Number:";
 
-            this.label1.AutoSize = true;
-            this.label1.BackColor = Color.Black;
-            this.label1.Font = new Font("Segoe UI", 11F, FontStyle.Regular, GraphicsUnit.Point);
-            this.label1.ForeColor = Color.WhiteSmoke;
-            this.label1.Location = new Point(71, 238);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(176, 30);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Second Number:";
+            this.secNumLabel.AutoSize = true;
+            this.secNumLabel.BackColor = Color.Black;
+            this.secNumLabel.Font = new Font("Segoe UI", 11F, FontStyle.Regular, GraphicsUnit.Point);
+            this.secNumLabel.ForeColor = Color.WhiteSmoke;
+            this.secNumLabel.Location = new Point(71, 238);
+            this.secNumLabel.Name = "secNumLabel";
+            this.secNumLabel.Size = new Size(176, 30);
+            this.secNumLabel.TabIndex = 1;
+            this.secNumLabel.Text = "Second Number:";
 
             this.firstNumTextBox.BackColor = Color.Silver;
             this.firstNumTextBox.Font = new Font("Segoe UI", 11F, FontStyle.Regular, GraphicsUnit.Point);
@@ -158,7 +158,7 @@ namespace CalcExcept.E.Obberio
             this.Controls.Add(this.addButton);
             this.Controls.Add(this.secNumTextBox);
             this.Controls.Add(this.firstNumTextBox);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.secNumLabel);
             this.Controls.Add(this.firstNumLabel);
             this.Name = "Calculator";
             this.Text = "Calculator";
@@ -169,7 +169,7 @@ namespace CalcExcept.E.Obberio
         #endregion
 
         private Label firstNumLabel;
-        private Label label1;
+        private Label secNumLabel;
         private TextBox firstNumTextBox;
         private TextBox secNumTextBox;
         private Button addButton;
