@@ -31,8 +31,7 @@ namespace CalcExcept.E.Obberio
             }
             catch (FormatException)
             {
-                Trace.
-                    WriteLine("Problem with one of the operands. Can not compute. Try again.");
+                Trace.WriteLine("Problem with one of the operands. Can not compute. Try again.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Not a valid numeric entry.";
                 // Blank the result so an earlier answer is not shown beside the error.
@@ -40,8 +39,7 @@ namespace CalcExcept.E.Obberio
             }
             catch (OverflowException)
             {
-                Trace.
-                    WriteLine("Operand or result out of range. Can not compute.");
+                Trace.WriteLine("Operand or result out of range. Can not compute.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Number out of range.";
                 calcLabel.Text = "";
@@ -61,16 +59,14 @@ namespace CalcExcept.E.Obberio
             }
             catch (FormatException)
             {
-                Trace.
-                    WriteLine("Problem with one of the operands. Can not compute. Try again.");
+                Trace.WriteLine("Problem with one of the operands. Can not compute. Try again.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Not a valid numeric entry.";
                 calcLabel.Text = "";
             }
             catch (OverflowException)
             {
-                Trace.
-                    WriteLine("Operand or result out of range. Can not compute.");
+                Trace.WriteLine("Operand or result out of range. Can not compute.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Number out of range.";
                 calcLabel.Text = "";
@@ -91,16 +87,14 @@ namespace CalcExcept.E.Obberio
             }
             catch (FormatException)
             {
-                Trace.
-                    WriteLine("Problem with one of the operands. Can not compute. Try again.");
+                Trace.WriteLine("Problem with one of the operands. Can not compute. Try again.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Not a valid numeric entry.";
                 calcLabel.Text = "";
             }
             catch (OverflowException)
             {
-                Trace.
-                    WriteLine("Operand or result out of range. Can not compute.");
+                Trace.WriteLine("Operand or result out of range. Can not compute.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Number out of range.";
                 calcLabel.Text = "";
@@ -123,24 +117,21 @@ namespace CalcExcept.E.Obberio
             }
             catch (FormatException)
             {
-                Trace.
-                    WriteLine("Problem with one of the operands. Can not compute.");
+                Trace.WriteLine("Problem with one of the operands. Can not compute.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Not a valid numeric entry.";
                 calcLabel.Text = "";
             }
             catch (DivideByZeroException)
             {
-                Trace.
-                    WriteLine("Divided by zero attempt.");
+                Trace.WriteLine("Divided by zero attempt.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Can not divide by zero.";
                 calcLabel.Text = "";
             }
             catch (OverflowException)
             {
-                Trace.
-                    WriteLine("Operand or result out of range. Can not compute.");
+                Trace.WriteLine("Operand or result out of range. Can not compute.");
                 errorLabel.Visible = true;
                 errorLabel.Text = "Exception: Number out of range.";
                 calcLabel.Text = "";
